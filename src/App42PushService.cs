@@ -24,9 +24,7 @@ namespace UnityPluginForWindowsPhone
 			// back itself.
 			Thread th = new Thread(new ThreadStart (()=>
 			                                        {
-				// Reported with isError false, so a caller checking only the flag treats this
-				// message as a successful registration.
-				dele("Got Wrong Dll",false);
+				dele("Got Wrong Dll",true);
                 return;				
 			})
 			                       );
